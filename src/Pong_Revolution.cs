@@ -899,6 +899,7 @@ namespace Pong_Revolution
 				label7.Visible=true;			//@ref rende visibile la label contenente il nome di Player 1;
 				Nomi_Giocatori.Visible=false;	//@ref nasconde il riquadro dei nomi dei Players;
 				Nomi_Giocatori.Enabled=false;	//@ref disattiva il riquadro dei nomi dei Players;
+				txtval.Focus();					//@ref la textbox invisibile riceve i tasti del gioco;
 				// The panel animation and the ball drop run together. The countdown starts only
 				// when the panel animation finishes.
 				Effetto_Grafico.Enabled=true;	//@skipline utilizzata per avviare gli effetti di animazione dell'avvio dell'applicazione;
@@ -930,6 +931,7 @@ namespace Pong_Revolution
 				label6.Text = "CPU";				//@ref assegna il Nome CPU a label6;
 				Nome_Giocatore.Visible=false;		//@ref nasconde il riquadro del nome del Player;
 				Nome_Giocatore.Enabled=false;		//@ref disattiva il riquadro del nome del Player;
+				txtval.Focus();						//@ref la textbox invisibile riceve i tasti del gioco;
 				Effetto_Grafico.Enabled=true;		//@skipline utilizzata per avviare gli effetti di animazione dell'avvio dell'applicazione;
 				Discesa_Pallina.Enabled=true;		//@ref avvia la discesa della Pallina verso il centro dello schermo;
 			}
