@@ -115,6 +115,17 @@ class Gioco : IDisposable
 		T("Barra1").Enabled = T("Timer_Barra_Player").Enabled = false;
 	}
 
+	// Lascia girare i timer veri finché la condizione non vale (30 s al più).
+	public static void Attendi(Func<bool> condizione)
+	{
+		DateTime fine = DateTime.Now.AddSeconds(30);
+		while (!condizione() && DateTime.Now < fine)
+		{
+			Application.DoEvents();
+			Thread.Sleep(1);
+		}
+	}
+
 	// I tick di un timer, finché il gioco stesso non lo spegne.
 	public void Finche(string timer, string gestore)
 	{

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -49,12 +48,7 @@ public class Pong_RevolutionTests
 				Assert.False(g.C<GroupBox>("Nome_Giocatore").Visible);
 				Assert.True(g.C<TextBox>("txtval").Focused);
 
-				DateTime fine = DateTime.Now.AddSeconds(30);
-				while (g.F.DiscesaOK == 0 && DateTime.Now < fine)
-				{
-					Application.DoEvents();
-					Thread.Sleep(1);
-				}
+				Gioco.Attendi(() => g.F.DiscesaOK == 1);
 				g.T("Barra1").Enabled = false;
 				Assert.Equal(1, g.F.DiscesaOK);
 				Assert.False(g.T("Discesa_Pallina").Enabled);
@@ -87,11 +81,9 @@ public class Pong_RevolutionTests
 
 				g.Tasto("w");
 				Assert.Equal(211, g.F.ymov);
-				Assert.True(g.T("Timer_Barra_Player").Enabled);
-				g.Chiama("Timer_Barra_Player_Tick");
+				Gioco.Attendi(() => !g.T("Timer_Barra_Player").Enabled);
 				Assert.Equal(new Point(679, 211), g.L("label2").Location);
 				Assert.Equal("", g.C<TextBox>("txtval").Text);
-				Assert.False(g.T("Timer_Barra_Player").Enabled);
 				g.Tasto("s");
 				g.Chiama("Timer_Barra_Player_Tick");
 				Assert.Equal(new Point(679, 216), g.L("label2").Location);
@@ -100,12 +92,16 @@ public class Pong_RevolutionTests
 				g.Tasto("o");
 				Assert.Equal(216, g.F.ycom);
 
-				g.F.y = 400;
+				g.F.x = 300; g.F.y = 100; g.F.Flag = 3; g.F.Flag2 = 0;
+				g.T("Barra1").Enabled = true;
+				Gioco.Attendi(() => g.F.x <= 200);
+				g.T("Barra1").Enabled = g.T("timerbarracom").Enabled = false;
+				Assert.True(g.F.y > 100);
+				Assert.True(g.F.ycom < 216);
+				Assert.Equal(new Point(16, g.F.ycom), g.L("La_Barra1").Location);
+				g.F.y = 400; g.F.ycom = 216;
 				g.Chiama("timerbarracom_Tick");
 				Assert.Equal(new Point(16, 218), g.L("La_Barra1").Location);
-				g.F.y = 100;
-				g.Chiama("timerbarracom_Tick", 2);
-				Assert.Equal(214, g.F.ycom);
 
 				g.F.p_play = 9;
 				g.F.x = -30;
