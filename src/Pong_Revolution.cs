@@ -76,7 +76,7 @@ namespace Pong_Revolution
 			// The ball moves 2 pixels per tick from an even start x (352, 30 or 670), so x only
 			// ever lands on even values and the exact checks x==664 and x==24 can match. An odd
 			// step or an odd start x would make the ball pass through both paddles.
-			if (x==664 && ymov+40<y && y<ymov+80)
+			if (x==664 && ymov+40<=y && y<=ymov+80)
 				Flag=1;				//@ref il Player colpisce la Pallina nella zona centrale della sua barra per mandarla in linea retta;
 			if (x==664 && ymov-16<y && y<ymov+40)
 				Flag=2;				//@ref il Player colpisce la Pallina nella zona alta della sua barra per mandare la Palla con angolazione ascendente;
@@ -122,7 +122,7 @@ namespace Pong_Revolution
 			// The left paddle uses the same three bands as the right paddle, measured from ycom.
 			if (x==24 && ycom-16<y && y<ycom+40)
 				Flag2=2;			//@ref il Player colpisce la Pallina nella zona alta della sua barra per mandare la Palla con angolazione ascendente;
-			if (x==24 && ycom+40<y && y<ycom+80)
+			if (x==24 && ycom+40<=y && y<=ycom+80)
 				Flag2=1;			//@ref il Player colpisce la Pallina nella zona centrale della sua barra per mandarla in linea retta;
 			if (x==24 && ycom+80<y && y<ycom+120)
 				Flag2=3;			//@ref il Player colpisce la Pallina nella zona bassa della sua barra per mandare la Palla con angolazione discendente;
@@ -662,6 +662,10 @@ namespace Pong_Revolution
 				Player1_vs_Player2.Enabled=false;
 				CPU_vs_Player.Enabled=false;
 				Seleziona_Numero_Giocatori.Enabled=false;
+				x=352;
+				y=280;
+				Flag=0;
+				Flag2=1;
 				Pallina_Futuristica.Location=new Point(352,272);
 				Pallina_Futuristica.Visible=true;
 				Timer_Barra_Player.Enabled=true;

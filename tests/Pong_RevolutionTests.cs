@@ -219,7 +219,7 @@ public class Pong_RevolutionTests
 		});
 	}
 
-	// Le tre bande di ciascuna barra: alta (sale), centrale (dritta), bassa (scende); fuori dalle bande la palla passa.
+	// Le tre bande di ciascuna barra: alta (sale), centrale (dritta, bordi compresi), bassa (scende); fuori dalle bande la palla passa.
 	[Fact]
 	public void Bande_delle_due_barre()
 	{
@@ -227,7 +227,7 @@ public class Pong_RevolutionTests
 		{
 			using (var g = Gioco.Partita(false))
 			{
-				foreach (var caso in new[] { new[] { 202, 2 }, new[] { 270, 1 }, new[] { 334, 3 }, new[] { 340, 0 } })
+				foreach (var caso in new[] { new[] { 202, 2 }, new[] { 256, 1 }, new[] { 296, 1 }, new[] { 334, 3 }, new[] { 340, 0 } })
 				{
 					g.F.x = 664; g.F.y = caso[0]; g.F.ymov = 216; g.F.Flag = 0; g.F.Flag2 = 1;
 					g.Chiama("Barra1_Tick");
