@@ -137,11 +137,9 @@ class Gioco : IDisposable
 	public Label L(string nome) { return C<Label>(nome); }
 	public System.Windows.Forms.Timer T(string nome) { return C<System.Windows.Forms.Timer>(nome); }
 
-	public void Chiama(string gestore, int volte = 1)
+	public void Chiama(string gestore)
 	{
-		MethodInfo m = typeof(Pong_Revolution.Pong_Revolution).GetMethod(gestore, Privati);
-		for (int i = 0; i < volte; i++)
-			m.Invoke(F, new object[] { null, EventArgs.Empty });
+		typeof(Pong_Revolution.Pong_Revolution).GetMethod(gestore, Privati).Invoke(F, new object[] { null, EventArgs.Empty });
 	}
 
 	// Un tasto premuto: la textbox nascosta riceve il carattere.
