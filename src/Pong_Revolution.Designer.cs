@@ -13,12 +13,12 @@ namespace Pong_Revolution
 			this.txtval = new System.Windows.Forms.TextBox();
 			this.Pallina_Futuristica = new System.Windows.Forms.Label();
 			this.La_Barra1 = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
-			this.label1 = new System.Windows.Forms.Label();
+			this.Barra_Player = new System.Windows.Forms.Label();
+			this.Punteggio_CPU = new System.Windows.Forms.Label();
 			this.Punteggio_Utente = new System.Windows.Forms.Label();
-			this.label3 = new System.Windows.Forms.Label();
-			this.label6 = new System.Windows.Forms.Label();
-			this.label7 = new System.Windows.Forms.Label();
+			this.Titolo = new System.Windows.Forms.Label();
+			this.Etichetta_Nome2 = new System.Windows.Forms.Label();
+			this.Etichetta_Nome1 = new System.Windows.Forms.Label();
 			this.Tre = new System.Windows.Forms.Label();
 			this.Due = new System.Windows.Forms.Label();
 			this.Uno = new System.Windows.Forms.Label();
@@ -37,7 +37,7 @@ namespace Pong_Revolution
 			this.label8 = new System.Windows.Forms.Label();
 			this.Nome_2 = new System.Windows.Forms.TextBox();
 			this.btnOK = new System.Windows.Forms.Button();
-			this.Barra1 = new System.Windows.Forms.Timer(this.components);
+			this.Timer_Pallina = new System.Windows.Forms.Timer(this.components);
 			this.Timer_Barra_Player = new System.Windows.Forms.Timer(this.components);
 			this.timerbarracom = new System.Windows.Forms.Timer(this.components);
 			this.Start = new System.Windows.Forms.Timer(this.components);
@@ -76,27 +76,27 @@ namespace Pong_Revolution
 			this.La_Barra1.TabIndex = 2;
 			this.La_Barra1.Visible = false;
 			// 
-			// label2
+			// Barra_Player
 			// 
-			this.label2.BackColor = System.Drawing.Color.White;
-			this.label2.Location = new System.Drawing.Point(710, 216);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(8, 120);
-			this.label2.TabIndex = 3;
-			this.label2.Visible = false;
+			this.Barra_Player.BackColor = System.Drawing.Color.White;
+			this.Barra_Player.Location = new System.Drawing.Point(710, 216);
+			this.Barra_Player.Name = "Barra_Player";
+			this.Barra_Player.Size = new System.Drawing.Size(8, 120);
+			this.Barra_Player.TabIndex = 3;
+			this.Barra_Player.Visible = false;
 			// 
-			// label1
+			// Punteggio_CPU
 			// 
-			this.label1.BackColor = System.Drawing.Color.Navy;
-			this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label1.ForeColor = System.Drawing.Color.White;
-			this.label1.Location = new System.Drawing.Point(40, -30);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(56, 30);
-			this.label1.TabIndex = 4;
-			this.label1.Text = "0";
-			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.label1.Visible = false;
+			this.Punteggio_CPU.BackColor = System.Drawing.Color.Navy;
+			this.Punteggio_CPU.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Punteggio_CPU.ForeColor = System.Drawing.Color.White;
+			this.Punteggio_CPU.Location = new System.Drawing.Point(40, -30);
+			this.Punteggio_CPU.Name = "Punteggio_CPU";
+			this.Punteggio_CPU.Size = new System.Drawing.Size(56, 30);
+			this.Punteggio_CPU.TabIndex = 4;
+			this.Punteggio_CPU.Text = "0";
+			this.Punteggio_CPU.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Punteggio_CPU.Visible = false;
 			// 
 			// Punteggio_Utente
 			// 
@@ -111,39 +111,39 @@ namespace Pong_Revolution
 			this.Punteggio_Utente.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.Punteggio_Utente.Visible = false;
 			// 
-			// label3
+			// Titolo
 			// 
-			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label3.ForeColor = System.Drawing.Color.Yellow;
-			this.label3.Location = new System.Drawing.Point(260, 0);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(200, 30);
-			this.label3.TabIndex = 6;
-			this.label3.Text = "Pong Revolution";
-			this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.label3.Visible = false;
+			this.Titolo.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Titolo.ForeColor = System.Drawing.Color.Yellow;
+			this.Titolo.Location = new System.Drawing.Point(260, 0);
+			this.Titolo.Name = "Titolo";
+			this.Titolo.Size = new System.Drawing.Size(200, 30);
+			this.Titolo.TabIndex = 6;
+			this.Titolo.Text = "Pong Revolution";
+			this.Titolo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Titolo.Visible = false;
 			// 
-			// label6
+			// Etichetta_Nome2
 			// 
-			this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label6.ForeColor = System.Drawing.Color.White;
-			this.label6.Location = new System.Drawing.Point(104, 0);
-			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(150, 30);
-			this.label6.TabIndex = 7;
-			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.label6.Visible = false;
+			this.Etichetta_Nome2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Etichetta_Nome2.ForeColor = System.Drawing.Color.White;
+			this.Etichetta_Nome2.Location = new System.Drawing.Point(104, 0);
+			this.Etichetta_Nome2.Name = "Etichetta_Nome2";
+			this.Etichetta_Nome2.Size = new System.Drawing.Size(150, 30);
+			this.Etichetta_Nome2.TabIndex = 7;
+			this.Etichetta_Nome2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Etichetta_Nome2.Visible = false;
 			// 
-			// label7
+			// Etichetta_Nome1
 			// 
-			this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label7.ForeColor = System.Drawing.Color.White;
-			this.label7.Location = new System.Drawing.Point(466, 0);
-			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(150, 30);
-			this.label7.TabIndex = 8;
-			this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.label7.Visible = false;
+			this.Etichetta_Nome1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Etichetta_Nome1.ForeColor = System.Drawing.Color.White;
+			this.Etichetta_Nome1.Location = new System.Drawing.Point(466, 0);
+			this.Etichetta_Nome1.Name = "Etichetta_Nome1";
+			this.Etichetta_Nome1.Size = new System.Drawing.Size(150, 30);
+			this.Etichetta_Nome1.TabIndex = 8;
+			this.Etichetta_Nome1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Etichetta_Nome1.Visible = false;
 			// 
 			// Tre
 			// 
@@ -273,7 +273,7 @@ namespace Pong_Revolution
 			this.btnOKSingolo.Size = new System.Drawing.Size(80, 30);
 			this.btnOKSingolo.TabIndex = 2;
 			this.btnOKSingolo.Text = "OK";
-			this.btnOKSingolo.Click += new System.EventHandler(this.bntOKSingolo_Click);
+			this.btnOKSingolo.Click += new System.EventHandler(this.btnOKSingolo_Click);
 			// 
 			// Nomi_Giocatori
 			// 
@@ -334,10 +334,10 @@ namespace Pong_Revolution
 			this.btnOK.Text = "OK";
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
-			// Barra1
+			// Timer_Pallina
 			// 
-			this.Barra1.Interval = 1;
-			this.Barra1.Tick += new System.EventHandler(this.Barra1_Tick);
+			this.Timer_Pallina.Interval = 1;
+			this.Timer_Pallina.Tick += new System.EventHandler(this.Timer_Pallina_Tick);
 			// 
 			// Timer_Barra_Player
 			// 
@@ -376,12 +376,12 @@ namespace Pong_Revolution
 			this.Controls.Add(this.txtval);
 			this.Controls.Add(this.Pallina_Futuristica);
 			this.Controls.Add(this.La_Barra1);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.Barra_Player);
+			this.Controls.Add(this.Punteggio_CPU);
 			this.Controls.Add(this.Punteggio_Utente);
-			this.Controls.Add(this.label3);
-			this.Controls.Add(this.label6);
-			this.Controls.Add(this.label7);
+			this.Controls.Add(this.Titolo);
+			this.Controls.Add(this.Etichetta_Nome2);
+			this.Controls.Add(this.Etichetta_Nome1);
 			this.Controls.Add(this.Tre);
 			this.Controls.Add(this.Due);
 			this.Controls.Add(this.Uno);

@@ -10,15 +10,15 @@ namespace Pong_Revolution
 		//@skipline dichiarazioni di tutte le variabili;
 		public int Flag_Grafica=0,Flag2=1,C=0,Cheats=0,ysx=-30,ydx=-30,yPallina = -40,Flag_Avvio=0,DiscesaOK=0,x=352,y=280,Flag=0,ymov=216,ycom=216,Contatore=0,p_cpu=0,p_play=0,Flag_Giocatori2=0,xsx=-45,xdx=710;
 		public string name1,name2;
-		private System.Windows.Forms.Label label2;
-		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label Barra_Player;
+		private System.Windows.Forms.Label Titolo;
 		protected System.Windows.Forms.Label Pallina_Futuristica;
 		private System.Windows.Forms.Label La_Barra1;
-		private System.Windows.Forms.Timer Barra1;
+		private System.Windows.Forms.Timer Timer_Pallina;
 		private System.Windows.Forms.TextBox txtval;
 		private System.Windows.Forms.Timer Timer_Barra_Player;
 		private System.Windows.Forms.Label Punteggio_Utente;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label Punteggio_CPU;
 		private System.Windows.Forms.Label Go_Giallo;
 		private System.Windows.Forms.Label Tre;
 		private System.Windows.Forms.Label Due;
@@ -35,8 +35,8 @@ namespace Pong_Revolution
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.GroupBox Nomi_Giocatori;
 		private System.Windows.Forms.Button btnOK;
-		private System.Windows.Forms.Label label6;
-		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label Etichetta_Nome2;
+		private System.Windows.Forms.Label Etichetta_Nome1;
 		private System.Windows.Forms.Label label9;
 		private System.Windows.Forms.TextBox Singolo;
 		private System.Windows.Forms.GroupBox Nome_Giocatore;
@@ -71,7 +71,7 @@ namespace Pong_Revolution
 		}
 		//@skipline Timer del programma Pong_Revolution che controlla i Movimenti della sfera;	//@desc Funzione che effettua i Controlli di Collisione(sia sull'asse delle X sia su quello delle Y) con tutti i bordi dello schermo inclusi i Player;
 		//@skipline in caso la sfera tocchi uno di questi oggetti cambia la sua direzione.Nel caso in cui il Player abbia sbagliato a colpire la Pallina va in punto all'Avversario;	//@desc e ricomincia la partita.In caso sia Player1 vs Player2,Player 2 ottiene il punto;
-		private void Barra1_Tick(object sender, System.EventArgs e)
+		private void Timer_Pallina_Tick(object sender, System.EventArgs e)
 		{	//@ddesc testo dichiarativo della funzione: Questa funzione effettua controlli per determinare se la Palla devia il suo corso o viene colpita da un Giocatore;
 			// The ball moves 2 pixels per tick from an even start x (352, 30 or 670), so x only
 			// ever lands on even values and the exact checks x==664 and x==24 can match. An odd
@@ -180,7 +180,7 @@ namespace Pong_Revolution
 				Flag2=1;
 				Flag=0;
 
-				label2.Location = new Point(680,ymov);
+				Barra_Player.Location = new Point(680,ymov);
 				Pallina_Futuristica.Location = new Point(x,y);
 				La_Barra1.Location = new Point(16,ycom);
 			}
@@ -189,7 +189,7 @@ namespace Pong_Revolution
 			if (x>=750)
 			{	//@skipline controllo della fuoriuscita del pallone dalla parte destra della superficie dell'Applicazione;
 				p_cpu++;
-				label1.Text = Convert.ToString (p_cpu);
+				Punteggio_CPU.Text = Convert.ToString (p_cpu);
 				timerbarracom.Enabled=false;
 				ymov=216;
 				x=670;
@@ -199,7 +199,7 @@ namespace Pong_Revolution
 				ycom=216;
 
 				Pallina_Futuristica.Location = new Point(x,y);
-				label2.Location = new Point(680,ymov);
+				Barra_Player.Location = new Point(680,ymov);
 				La_Barra1.Location = new Point(16,ycom);
 			}
 			//@desc seconda parte della funzione in cui si verifica chi è il vincitore del Match tra Player e Computer,o Player 1 e Player2 i quali vincono 10 Punti;
@@ -207,7 +207,7 @@ namespace Pong_Revolution
 			{	//@skipline controllo se la partita è tra Player e Computer;
 				// The winner is decided by the label text and not by the counter. The text must be
 				// refreshed from p_cpu before this check, which the exit branches above do.
-				if (label1.Text == "10")
+				if (Punteggio_CPU.Text == "10")
 				{	//@skipline controllo se la Partita è finita e il vincitore è il Computer;
 					p_play = 0;
 					p_cpu = 0;
@@ -215,7 +215,7 @@ namespace Pong_Revolution
 					Timer_Barra_Player.Enabled = false;
 					Pallina_Futuristica.Visible = false;
 					Pallina_Futuristica.Location = new Point(352,272);
-					Barra1.Enabled=false;
+					Timer_Pallina.Enabled=false;
 					DialogResult Continue;
 					// MessageBox.Show blocks this tick until it is closed. The timers are disabled
 					// first so no further ticks move the ball meanwhile.
@@ -228,10 +228,10 @@ namespace Pong_Revolution
 						// Effetto_Grafico_2 can slide the panels back out from there.
 						xsx = 40;
 						xdx = 624;
-						label1.Location = new Point(xsx,0);
+						Punteggio_CPU.Location = new Point(xsx,0);
 						Punteggio_Utente.Location = new Point(xdx,0);
 						Timer_Barra_Player.Enabled = false;
-						Barra1.Enabled = false;
+						Timer_Pallina.Enabled = false;
 						Effetto_Grafico_2.Enabled = true;
 					}
 				}
@@ -242,10 +242,10 @@ namespace Pong_Revolution
 					p_cpu = 0;
 					timerbarracom.Enabled = false;
 					Timer_Barra_Player.Enabled = false;
-					Barra1.Enabled = false;
+					Timer_Pallina.Enabled = false;
 					Pallina_Futuristica.Visible = false;
 					Pallina_Futuristica.Location = new Point(352,272);
-					Barra1.Enabled=false;
+					Timer_Pallina.Enabled=false;
 					DialogResult Continue;
 					Continue = MessageBox.Show("Complimenti " + name1 +" ,hai vinto la Partita!","Pong Revolution",
 					MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -254,17 +254,17 @@ namespace Pong_Revolution
 						DiscesaOK = 0;
 						xsx = 40;
 						xdx = 624;
-						label1.Location = new Point(xsx,0);
+						Punteggio_CPU.Location = new Point(xsx,0);
 						Punteggio_Utente.Location = new Point(xdx,0);
 						Timer_Barra_Player.Enabled = false;
-						Barra1.Enabled = false;
+						Timer_Pallina.Enabled = false;
 						Effetto_Grafico_2.Enabled = true;
 					}
 				}
 			}
 			if (Flag_Giocatori2 == 1)
 			{	//@skipline controllo se la partita è tra Player 1 e Player 2;
-				if (label1.Text == "10")
+				if (Punteggio_CPU.Text == "10")
 				{	//@skipline controllo se la Partita è finita e il vincitore è Player 2;
 					// Resetting to 0 puts the form back in one-player mode for the next game,
 					// unless Player1_vs_Player2 is chosen again.
@@ -273,10 +273,10 @@ namespace Pong_Revolution
 					p_cpu = 0;
 					timerbarracom.Enabled = false;
 					Timer_Barra_Player.Enabled = false;
-					Barra1.Enabled = false;
+					Timer_Pallina.Enabled = false;
 					Pallina_Futuristica.Visible = false;
 					Pallina_Futuristica.Location = new Point(352,272);
-					Barra1.Enabled=false;
+					Timer_Pallina.Enabled=false;
 					DialogResult Continue;
 					Continue = MessageBox.Show("Ha vinto "+ name2 +"!","Pong Revolution",
 					MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -285,10 +285,10 @@ namespace Pong_Revolution
 						DiscesaOK = 0;
 						xsx = 40;
 						xdx = 624;
-						label1.Location = new Point(xsx,0);
+						Punteggio_CPU.Location = new Point(xsx,0);
 						Punteggio_Utente.Location = new Point(xdx,0);
 						Timer_Barra_Player.Enabled = false;
-						Barra1.Enabled = false;
+						Timer_Pallina.Enabled = false;
 						Effetto_Grafico_2.Enabled = true;
 					}
 				}
@@ -299,10 +299,10 @@ namespace Pong_Revolution
 					p_cpu = 0;
 					timerbarracom.Enabled = false;
 					Timer_Barra_Player.Enabled = false;
-					Barra1.Enabled = false;
+					Timer_Pallina.Enabled = false;
 					Pallina_Futuristica.Visible = false;
 					Pallina_Futuristica.Location = new Point(352,272);
-					Barra1.Enabled=false;
+					Timer_Pallina.Enabled=false;
 					DialogResult Continue;
 					Continue = MessageBox.Show("Ha vinto "+ name1 +"!","Pong Revolution",
 					MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -311,10 +311,10 @@ namespace Pong_Revolution
 						DiscesaOK = 0;
 						xsx = 40;
 						xdx = 624;
-						label1.Location = new Point(xsx,0);
+						Punteggio_CPU.Location = new Point(xsx,0);
 						Punteggio_Utente.Location = new Point(xdx,0);
 						Timer_Barra_Player.Enabled = false;
-						Barra1.Enabled = false;
+						Timer_Pallina.Enabled = false;
 						Effetto_Grafico_2.Enabled = true;
 					}
 				}
@@ -362,7 +362,7 @@ namespace Pong_Revolution
 								else
 								{	//@skipline codice che viene attivato sfruttando il tasto "?" dopo la scritta GO!;
 									Timer_Barra_Player.Enabled = false;
-									Barra1.Enabled = false;
+									Timer_Pallina.Enabled = false;
 								}
 								DialogResult Continue;
 								Continue = MessageBox.Show("Tempo di Lavorazione: 3 Settimane. Lunghezza Codice: 1591 Righe.  Codice ideato dagli sviluppatori: Esposito Marco,Ferri Paolo,Galli Sara,Neri Elena."
@@ -379,7 +379,7 @@ namespace Pong_Revolution
 									else
 									{	//@skipline controllo per riprendere la partita dove l'avevamo lasciata dopo la scritta GO!;
 										Timer_Barra_Player.Enabled = true;
-										Barra1.Enabled = true;
+										Timer_Pallina.Enabled = true;
 									}
 								}
 							}							
@@ -392,15 +392,15 @@ namespace Pong_Revolution
 									Cheats = 1;
 									txtval.Text = "";
 									Timer_Barra_Player.Enabled = false;
-									Barra1.Enabled = false;
+									Timer_Pallina.Enabled = false;
 									DialogResult Continue;
 									Continue = MessageBox.Show("Trucco \"Velocità Minima\":               Attivato","Pong Revolution  ~  Codice Cheats   -->   $");
 									if (Continue == DialogResult.OK)
 									{
 										Timer_Barra_Player.Interval = 100;
 										Timer_Barra_Player.Enabled=true;
-										Barra1.Interval = 100;
-										Barra1.Enabled = true;
+										Timer_Pallina.Interval = 100;
+										Timer_Pallina.Enabled = true;
 									}
 								}
 								else
@@ -408,15 +408,15 @@ namespace Pong_Revolution
 									Cheats = 0;
 									txtval.Text = "";
 									Timer_Barra_Player.Enabled = false;
-									Barra1.Enabled = false;
+									Timer_Pallina.Enabled = false;
 									DialogResult Continue;
 									Continue = MessageBox.Show("Trucco \"Velocità Minima\":               Disattivato","Pong Revolution  ~  Codice Cheats   -->   $");
 									if (Continue == DialogResult.OK)
 									{
 										Timer_Barra_Player.Interval = 1;
 										Timer_Barra_Player.Enabled=true;
-										Barra1.Interval = 1;
-										Barra1.Enabled = true;
+										Timer_Pallina.Interval = 1;
+										Timer_Pallina.Enabled = true;
 									}
 								}
 							}
@@ -463,7 +463,7 @@ namespace Pong_Revolution
 									Cheats = 1;
 									txtval.Text = "";
 									Timer_Barra_Player.Enabled = false;
-									Barra1.Enabled = false;
+									Timer_Pallina.Enabled = false;
 									timerbarracom.Enabled = false;
 									DialogResult Continue;
 									Continue = MessageBox.Show("Trucco \"Velocità Minima\":               Attivato","Pong Revolution  ~  Codice Cheats   -->   $");
@@ -472,8 +472,8 @@ namespace Pong_Revolution
 										timerbarracom.Enabled = true;
 										Timer_Barra_Player.Interval = 100;
 										Timer_Barra_Player.Enabled=true;
-										Barra1.Interval = 100;
-										Barra1.Enabled = true;
+										Timer_Pallina.Interval = 100;
+										Timer_Pallina.Enabled = true;
 									}
 								}
 								else
@@ -482,7 +482,7 @@ namespace Pong_Revolution
 									txtval.Text = "";
 									timerbarracom.Enabled = false;
 									Timer_Barra_Player.Enabled = false;
-									Barra1.Enabled = false;
+									Timer_Pallina.Enabled = false;
 									DialogResult Continue;
 									Continue = MessageBox.Show("Trucco \"Velocità Minima\":               Disattivato","Pong Revolution  ~  Codice Cheats   -->   $");
 									if (Continue == DialogResult.OK)
@@ -490,8 +490,8 @@ namespace Pong_Revolution
 										timerbarracom.Enabled = true;
 										Timer_Barra_Player.Interval = 1;
 										Timer_Barra_Player.Enabled=true;
-										Barra1.Interval = 1;
-										Barra1.Enabled = true;
+										Timer_Pallina.Interval = 1;
+										Timer_Pallina.Enabled = true;
 									}
 								}
 							}
@@ -509,7 +509,7 @@ namespace Pong_Revolution
 							{	//@ref richiamo del codice funzione nascosto che mostra il tempo di lavorazione ed il numero totale di righe del Codice che sono state scritte;
 								txtval.Text = "";
 								Timer_Barra_Player.Enabled = false;
-								Barra1.Enabled = false;
+								Timer_Pallina.Enabled = false;
 								timerbarracom.Enabled = false;
 								DialogResult Continue;
 								Continue = MessageBox.Show("Tempo di Lavorazione: 3 Settimane. Lunghezza Codice:1591 Righe.  Codice ideato dagli sviluppatori: Esposito Marco,Ferri Paolo,Galli Sara,Neri Elena."
@@ -517,7 +517,7 @@ namespace Pong_Revolution
 								if (Continue == DialogResult.OK)
 								{
 									Timer_Barra_Player.Enabled = true;
-									Barra1.Enabled = true;
+									Timer_Pallina.Enabled = true;
 									// The text box is enabled again here, because the game depends
 									// on it receiving keys.
 									txtval.Enabled = true;
@@ -543,12 +543,12 @@ namespace Pong_Revolution
 				{
 					txtval.Text="";
 					// The right paddle is drawn at x 679.
-					label2.Location=new Point(679,ymov);
+					Barra_Player.Location=new Point(679,ymov);
 				}
 				if(txtval.Text=="s")
 				{
 					txtval.Text="";
-					label2.Location=new Point(679,ymov);
+					Barra_Player.Location=new Point(679,ymov);
 				}
 				Timer_Barra_Player.Enabled = false;
 			} 
@@ -558,12 +558,12 @@ namespace Pong_Revolution
 				if(txtval.Text=="w")
 				{                  
 					txtval.Text="";
-					label2.Location=new Point(679,ymov);
+					Barra_Player.Location=new Point(679,ymov);
 				}
 				if(txtval.Text=="s")
 				{
 					txtval.Text="";
-					label2.Location=new Point(679,ymov);
+					Barra_Player.Location=new Point(679,ymov);
 				}
 				//@skipline tasti "o"(movimento verso l'alto) e "l"(movimento verso il basso) controllano Player 2 (quello a sinistra);
 				if(txtval.Text=="o")
@@ -584,7 +584,7 @@ namespace Pong_Revolution
 		{	//@desc l'avvio dell'applicazione è composta da un serie di comandi che da prima mostrano dei riquadri di avvertimento per il Giocatore e mostrano i nomi degli sviluppatori di Pong Revolution;
 			// The game timers stay off until the intro and the countdown have run.
 			Timer_Barra_Player.Enabled = false;
-			Barra1.Enabled = false;
+			Timer_Pallina.Enabled = false;
 			timerbarracom.Enabled = false;
 			DialogResult Continue;
 			Continue = MessageBox.Show("Applicazione sviluppata dagli studenti della Classe 3Cis Informatica Anno 2006 dell'Istituto Tecnico Industriale Statale  (I.T.I.S.)  "+
@@ -653,12 +653,12 @@ namespace Pong_Revolution
 			{	//@skipline inzia la partita Spegne i GO! , rende visibile il riquadro del nome Pong Revolution;
 				//@ref disabilita la possibiltà di cambiare il numero di giocatori;
 				//@ref concede all'utente la possibilita toccare la sfera;
-				//@ref avvia il timer: Barra1 che determina il movimento della sfera;
+				//@ref avvia il timer: Timer_Pallina che determina il movimento della sfera;
 				Go_Bianco.Visible=false;
 				Go_Giallo.Visible=false;
 				Go_Bianco.Enabled=false;
 				Go_Giallo.Enabled=false;
-				label3.Visible=true;
+				Titolo.Visible=true;
 				Player1_vs_Player2.Enabled=false;
 				CPU_vs_Player.Enabled=false;
 				Seleziona_Numero_Giocatori.Enabled=false;
@@ -669,7 +669,7 @@ namespace Pong_Revolution
 				Pallina_Futuristica.Location=new Point(352,272);
 				Pallina_Futuristica.Visible=true;
 				Timer_Barra_Player.Enabled=true;
-				Barra1.Enabled=true;
+				Timer_Pallina.Enabled=true;
 				DiscesaOK=1;
 				Start.Enabled=false;
 			}
@@ -683,7 +683,7 @@ namespace Pong_Revolution
 			xdx = 710;
 			yPallina = -40;
 			Seleziona_Numero_Giocatori.Visible = false;		//@ref rende invisibile il riquadro di scelta del numero di Players;
-			label1.Location = new Point(40,ysx);			//@ref sposta fuori dallo schermo il riquadro che visualizza il risultato attuale del Player 1(quello a Sinistra);
+			Punteggio_CPU.Location = new Point(40,ysx);			//@ref sposta fuori dallo schermo il riquadro che visualizza il risultato attuale del Player 1(quello a Sinistra);
 			Punteggio_Utente.Location = new Point(624,ydx);//@ref sposta fuori dallo schermo il riquadro che visualizza il risultato attuale del Player 2(quello a Destra);
 			Pallina_Futuristica.Visible = true;				//@ref rende visibile la Pallina;
 			Pallina_Futuristica.Location = new Point(352,yPallina);	//@ref posiziona la palla di gioco sopra lo schermo;
@@ -706,7 +706,7 @@ namespace Pong_Revolution
 			// all branch on Flag_Giocatori2.
 			Flag_Giocatori2 = 1;							//@ref le modalita di gioco sono Player1 vs Player2;
 			Seleziona_Numero_Giocatori.Visible = false;		//@ref nasconde il riquadro riguardante il numero dei giocatori;
-			label1.Location = new Point(40,ysx);			//@ref sposta fuori dallo schermo il riquadro che visualizza il risultato attuale del Player 1(quello a Sinistra);
+			Punteggio_CPU.Location = new Point(40,ysx);			//@ref sposta fuori dallo schermo il riquadro che visualizza il risultato attuale del Player 1(quello a Sinistra);
 			Punteggio_Utente.Location = new Point(624,ydx);	//@ref sposta fuori dallo schermo il riquadro che visualizza il risultato attuale del Player 2(quello a Destra);
 			Pallina_Futuristica.Visible = true;				//@ref rende visibile la Pallina;
 			Pallina_Futuristica.Location = new Point(352,yPallina);//@ref posiziona la palla di gioco sopra lo schermo;
@@ -720,7 +720,7 @@ namespace Pong_Revolution
 		private void Effetto_Grafico_Tick(object sender, System.EventArgs e)
 		{	//@ddesc Questa funzione esegue un animazione di Caduta nella quale i riquadri riguardanti il punteggio dei Players e la Barra o la Barra del Player è posizionata in precedenza in alto nello schermo verranno animati verso il basso e attivati;
 			//@skipline creano questo effetto di scorrimento dei riquadri nella loro posizioni finali;
-			if((label1.Location.Y <= 0) && (Punteggio_Utente.Location.Y <= 0) && (Flag_Grafica==0 || Flag_Grafica==1 || Flag_Grafica==2))
+			if((Punteggio_CPU.Location.Y <= 0) && (Punteggio_Utente.Location.Y <= 0) && (Flag_Grafica==0 || Flag_Grafica==1 || Flag_Grafica==2))
 			{	//@skipline controllo per la funzione è rendere visibili i riquadri invisibili in precedenza;
 				// The score labels move down 1 pixel per tick, from ysx and ydx at -30 to 0, which
 				// takes 30 ticks.
@@ -728,11 +728,11 @@ namespace Pong_Revolution
 				{	//@skipline ydx e ysx vengono utilizzati per impostare il riquadro del punteggio dei giocatori;
 					ydx++;
 					ysx++;
-					if(label1.Visible==false)
-						label1.Visible = true;
+					if(Punteggio_CPU.Visible==false)
+						Punteggio_CPU.Visible = true;
 					if(Punteggio_Utente.Visible==false)
 						Punteggio_Utente.Visible = true;
-					label1.Location = new Point(40,ysx);			//@ref sposta verso il basso il riquadro del punteggio di Player 1(quello a Sinistra);
+					Punteggio_CPU.Location = new Point(40,ysx);			//@ref sposta verso il basso il riquadro del punteggio di Player 1(quello a Sinistra);
 					Punteggio_Utente.Location = new Point(624,ydx);	//@ref sposta verso il basso il riquadro del punteggio di Player 2(quello a Destra);
 				}
 				// Once the labels reach 0, C counts 4 more ticks as a pause. The timer interval
@@ -753,23 +753,23 @@ namespace Pong_Revolution
 
 					}
 				// The paddles slide 1 pixel per tick toward each other's final spots. Moving
-				// label2 from 700 to 679 takes 21 ticks, which also brings La_Barra1 from -5 to
+				// Barra_Player from 700 to 679 takes 21 ticks, which also brings La_Barra1 from -5 to
 				// 16, so both arrive together.
 				if(Flag_Grafica==2)
 					if(La_Barra1.Location.X<=16)
-						if(label2.Location.X>=680)
+						if(Barra_Player.Location.X>=680)
 						{	//@skipline xdx e xsx vengono utilizzati per impostare le barra del pannello e del player;
 							xdx--;
 							xsx++;
 							if (La_Barra1.Visible==false)
 								La_Barra1.Visible=true;
-							if (label2.Visible==false)
-								label2.Visible=true;
+							if (Barra_Player.Visible==false)
+								Barra_Player.Visible=true;
 							La_Barra1.Location = new Point(xsx,216);		//@ref sposta la barra del Player 1(quello a Sinistra);
-							label2.Location = new Point(xdx,216);			//@ref sposta la barra del Player 2(quello a Destra);
+							Barra_Player.Location = new Point(xdx,216);			//@ref sposta la barra del Player 2(quello a Destra);
 							// Reaching x 679 ends the slide. The countdown starts and the interval
 							// is restored to 50 ms for the next use.
-							if (label2.Location.X==679)
+							if (Barra_Player.Location.X==679)
 							{	//@skipline fine dell'animazione: avvia il countdown del "GO!";
 								C=0;
 								Go_Bianco.Enabled=true;
@@ -789,16 +789,16 @@ namespace Pong_Revolution
 		private void Effetto_Grafico_2_Tick(object sender, System.EventArgs e)
 		{	//@ddesc Questa funzione esegue un animazione di Chiusura dello SCOREBOARD (visione veloce del pannello del punteggio dei giocatori dopo il Match) nella quale i riquadri riguardanti il punteggio dei Players e la Barra o la Barra del Player è posizionata in precedenza in basso nello schermo verranno animati verso l'alto e disabilitati e riportati alla loro posizione iniziale;
 			//@skipline creano questo effetto di scorrimento dei riquadri nella loro posizioni finali;
-			if((label1.Location.Y >= -30) && (Punteggio_Utente.Location.Y >= -30) && (Flag_Grafica==0 || Flag_Grafica==1 || Flag_Grafica==2))
+			if((Punteggio_CPU.Location.Y >= -30) && (Punteggio_Utente.Location.Y >= -30) && (Flag_Grafica==0 || Flag_Grafica==1 || Flag_Grafica==2))
 			{//@skipline controllo per la funzione è rendere invisibili i riquadri visibili in precedenza;
 				// This is the reverse of Effetto_Grafico. The labels rise from 0 to -30, then
 				// after 4 ticks the paddles slide outward 1 pixel per tick.
-				label3.Visible=false;
+				Titolo.Visible=false;
 				if(Flag_Grafica==0)
 				{   //@skipline ydx e ysx vengono utilizzati per impostare il riquadro del punteggio dei giocatori;
 					ydx--;
 					ysx--;
-					label1.Location = new Point(40,ysx);			//@ref sposta verso l'alto il riquadro del punteggio di Player 1(quello a Sinistra);
+					Punteggio_CPU.Location = new Point(40,ysx);			//@ref sposta verso l'alto il riquadro del punteggio di Player 1(quello a Sinistra);
 					Punteggio_Utente.Location = new Point(624,ydx);	//@ref sposta verso l'alto il riquadro del punteggio di Player 2(quello a Destra);
 				}
 				// ydx must pass exactly through -30 for the paddle phase to begin, which holds
@@ -815,26 +815,26 @@ namespace Pong_Revolution
 							xsx=16;
 							xdx=679;
 							La_Barra1.Location = new Point(xsx,216);		//@ref posiziona la barra del Player 1(quello a Sinistra);
-							label2.Location = new Point(xdx,216);			//@ref posiziona la barra del Player 2(quello a Destra);
+							Barra_Player.Location = new Point(xdx,216);			//@ref posiziona la barra del Player 2(quello a Destra);
 							C=0;
 						}
 					}
-				// label2 goes from 679 to 730, which takes 51 ticks. The name labels are hidden at
+				// Barra_Player goes from 679 to 730, which takes 51 ticks. The name labels are hidden at
 				// 710 and everything is reset at 730.
 				if(Flag_Grafica==2)
 					if(La_Barra1.Location.X<=17)
-						if(label2.Location.X>=678)
+						if(Barra_Player.Location.X>=678)
 						{	//@skipline xdx e xsx vengono utilizzati per impostare le barra del pannello e del player;
 							xdx++;
 							xsx--;
 							La_Barra1.Location = new Point(xsx,216);		//@ref sposta la barra del Player 1(quello a Sinistra);
-							label2.Location = new Point(xdx,216);			//@ref sposta la barra del Player 2(quello a Destra);
-							if (label2.Location.X==710)
+							Barra_Player.Location = new Point(xdx,216);			//@ref sposta la barra del Player 2(quello a Destra);
+							if (Barra_Player.Location.X==710)
 							{	//@skipline imposta tutti texti del pannello scoreboard invisibili;
-								label6.Visible=false;
-								label7.Visible=false;
+								Etichetta_Nome2.Visible=false;
+								Etichetta_Nome1.Visible=false;
 							}
-							if (label2.Location.X==730)
+							if (Barra_Player.Location.X==730)
 							{   //@skipline fine dell'animazione: riporta tutti i valori alla situazione iniziale;
 								C=0;
 								Seleziona_Numero_Giocatori.Enabled = true;
@@ -848,7 +848,7 @@ namespace Pong_Revolution
 								ycom=216;									//@ref imposta la variabile che controlla il movimento della barra di Computer a 216;
 								// Scores are reset to "0" here because the win check reads the
 								// label text.
-								label1.Text = "0";							//@ref imposta il Punteggio del Player 1(quello a Sinistra) a zero;
+								Punteggio_CPU.Text = "0";							//@ref imposta il Punteggio del Player 1(quello a Sinistra) a zero;
 								Punteggio_Utente.Text = "0";				//@ref imposta il Punteggio del Player 2(quello a destra) a zero;
 								Effetto_Grafico_2.Interval=50;				//@ref Timer Effetto_Grafico_2: impostato a 50 millisecondi;
 								Effetto_Grafico_2.Enabled=false;			//@ref Timer Effetto_Grafico_2: se settato su false disattiva l'animazione dello Scoreboard del Match;
@@ -890,17 +890,17 @@ namespace Pong_Revolution
 			// name1 belongs to the right paddle and name2 to the left one. The game-over messages
 			// use these names.
 			name1 = Nome_1.Text;	//@ref assegna il Nome di Player 1 a name1 dichiarata alla partenza del programma;
-			label7.Text = name1;	//@ref assegna il Nome di Player 1 a label7;
+			Etichetta_Nome1.Text = name1;	//@ref assegna il Nome di Player 1 a Etichetta_Nome1;
 			name2 = Nome_2.Text;	//@ref assegna il Nome di Player 2 a name2 dichiarata alla partenza del programma;
-			label6.Text = name2;	//@ref assegna il Nome di Player 2 a label6;
+			Etichetta_Nome2.Text = name2;	//@ref assegna il Nome di Player 2 a Etichetta_Nome2;
 			DialogResult Continue;
 			Continue = MessageBox.Show("Per muovere la barra di "+ name1 + " (quella a Destra) premere i tasti \"w\" (Movimento verticale verso l'alto) o \"s\" (Movimento verticale verso il basso),mentre per muovere la barra di " + name2 + " (quella a Sinistra) premere i tasti \"o\" (Movimento verticale verso l'alto) o \"l\" (Movimento verticale verso il basso)"
 			,"Player 1 vs Player 2",MessageBoxButtons.OK,MessageBoxIcon.Information);
 			//@skipline Controllo di avvio;
 			if(Continue == DialogResult.OK)
 			{	//@skipline funzione che fa partire il gioco;
-				label6.Visible=true;			//@ref rende visibile la label contenente il nome di Player 2;
-				label7.Visible=true;			//@ref rende visibile la label contenente il nome di Player 1;
+				Etichetta_Nome2.Visible=true;			//@ref rende visibile la label contenente il nome di Player 2;
+				Etichetta_Nome1.Visible=true;			//@ref rende visibile la label contenente il nome di Player 1;
 				Nomi_Giocatori.Visible=false;	//@ref nasconde il riquadro dei nomi dei Players;
 				Nomi_Giocatori.Enabled=false;	//@ref disattiva il riquadro dei nomi dei Players;
 				txtval.Focus();					//@ref la textbox invisibile riceve i tasti del gioco;
@@ -917,22 +917,22 @@ namespace Pong_Revolution
 				Singolo.Text = "Giocatore 1";	//@ref  controllo se il nome del Player è nullo se è cosi lo imposta come "Giocatore 1";
 		}
 		//@skipline funzione che gestisce il nome dei Players e fa partire il gioco;
-		private void bntOKSingolo_Click(object sender, System.EventArgs e)
+		private void btnOKSingolo_Click(object sender, System.EventArgs e)
 		{	//@ddesc Questa funzione assegna il nomedel Player 1 contro la CPU alle Label contrassegnnate con i loro nomi ed indica le istruzioni per muovere la Barra del Player 1;
 			name1=Singolo.Text;		//@ref assegna il Nome di Player 1 a name1 dichiarata alla partenza del programma;
-			label7.Text = name1;	//@ref assegna il Nome di Player 1 a label7;
-			label6.Text = "CPU";	//@ref assegna il Nome CPU a label6;
+			Etichetta_Nome1.Text = name1;	//@ref assegna il Nome di Player 1 a Etichetta_Nome1;
+			Etichetta_Nome2.Text = "CPU";	//@ref assegna il Nome CPU a Etichetta_Nome2;
 			DialogResult Continue;
 			Continue = MessageBox.Show(name1 + ",per muovere la tua barra premi i tasti \"w\" (Movimento verticale verso l'alto) o \"s\" (Movimento verticale verso il basso)."
 			,"CPU vs Player",MessageBoxButtons.OK,MessageBoxIcon.Information);
 			if(Continue == DialogResult.OK)
 			{	//@skipline funzione che fa partire il gioco;
-				label6.Visible=true;				//@ref rende visibile la label contenente il nome della CPU;
-				label7.Visible=true;				//@ref rende visibile la label contenente il nome di Player 1;
+				Etichetta_Nome2.Visible=true;				//@ref rende visibile la label contenente il nome della CPU;
+				Etichetta_Nome1.Visible=true;				//@ref rende visibile la label contenente il nome di Player 1;
 				// The name is read again after the dialog closes.
 				name1=Singolo.Text;					//@ref assegna il Nome di Player 1 a name1 dichiarata alla partenza del programma;
-				label7.Text = name1;				//@ref assegna il Nome di Player 1 a label7;
-				label6.Text = "CPU";				//@ref assegna il Nome CPU a label6;
+				Etichetta_Nome1.Text = name1;				//@ref assegna il Nome di Player 1 a Etichetta_Nome1;
+				Etichetta_Nome2.Text = "CPU";				//@ref assegna il Nome CPU a Etichetta_Nome2;
 				Nome_Giocatore.Visible=false;		//@ref nasconde il riquadro del nome del Player;
 				Nome_Giocatore.Enabled=false;		//@ref disattiva il riquadro del nome del Player;
 				txtval.Focus();						//@ref la textbox invisibile riceve i tasti del gioco;

@@ -112,7 +112,7 @@ class Gioco : IDisposable
 		Finche("Effetto_Grafico", "Effetto_Grafico_Tick");
 		Finche("Discesa_Pallina", "Discesa_Pallina_Tick");
 		Finche("Start", "Start_Tick_1");
-		T("Barra1").Enabled = T("Timer_Barra_Player").Enabled = false;
+		T("Timer_Pallina").Enabled = T("Timer_Barra_Player").Enabled = false;
 	}
 
 	// Lascia girare i timer veri finché la condizione non vale (30 s al più).

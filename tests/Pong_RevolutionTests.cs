@@ -42,23 +42,23 @@ public class Pong_RevolutionTests
 				g.C<TextBox>("Singolo").Text = "Sara";
 				g.C<Button>("btnOKSingolo").PerformClick();
 				Assert.Contains("Sara,per muovere la tua barra", Ui.Testi[3]);
-				Assert.Equal("Sara", g.L("label7").Text);
-				Assert.Equal("CPU", g.L("label6").Text);
+				Assert.Equal("Sara", g.L("Etichetta_Nome1").Text);
+				Assert.Equal("CPU", g.L("Etichetta_Nome2").Text);
 				Assert.False(g.C<GroupBox>("Nome_Giocatore").Visible);
 				Assert.True(g.C<TextBox>("txtval").Focused);
 
 				Gioco.Attendi(() => g.F.DiscesaOK == 1);
-				g.T("Barra1").Enabled = false;
+				g.T("Timer_Pallina").Enabled = false;
 				Assert.Equal(1, g.F.DiscesaOK);
 				Assert.False(g.T("Discesa_Pallina").Enabled);
 				Assert.False(g.T("Start").Enabled);
-				Assert.Equal(new Point(40, 0), g.L("label1").Location);
+				Assert.Equal(new Point(40, 0), g.L("Punteggio_CPU").Location);
 				Assert.Equal(new Point(624, 0), g.L("Punteggio_Utente").Location);
 				Assert.Equal(new Point(16, 216), g.L("La_Barra1").Location);
-				Assert.Equal(new Point(679, 216), g.L("label2").Location);
+				Assert.Equal(new Point(679, 216), g.L("Barra_Player").Location);
 				Assert.Equal(272, g.L("Pallina_Futuristica").Location.Y);
 				Assert.True(g.L("Pallina_Futuristica").Visible);
-				Assert.True(g.L("label3").Visible);
+				Assert.True(g.L("Titolo").Visible);
 				Assert.False(g.L("Go_Giallo").Visible || g.L("Go_Bianco").Visible);
 			}
 		});
@@ -81,20 +81,20 @@ public class Pong_RevolutionTests
 				g.Tasto("w");
 				Assert.Equal(211, g.F.ymov);
 				Gioco.Attendi(() => !g.T("Timer_Barra_Player").Enabled);
-				Assert.Equal(new Point(679, 211), g.L("label2").Location);
+				Assert.Equal(new Point(679, 211), g.L("Barra_Player").Location);
 				Assert.Equal("", g.C<TextBox>("txtval").Text);
 				g.Tasto("s");
 				g.Chiama("Timer_Barra_Player_Tick");
-				Assert.Equal(new Point(679, 216), g.L("label2").Location);
+				Assert.Equal(new Point(679, 216), g.L("Barra_Player").Location);
 				g.Tasto("x");
 				Assert.Equal("", g.C<TextBox>("txtval").Text);
 				g.Tasto("o");
 				Assert.Equal(216, g.F.ycom);
 
 				g.F.x = 300; g.F.y = 100; g.F.Flag = 3; g.F.Flag2 = 0;
-				g.T("Barra1").Enabled = true;
+				g.T("Timer_Pallina").Enabled = true;
 				Gioco.Attendi(() => g.F.x <= 200);
-				g.T("Barra1").Enabled = g.T("timerbarracom").Enabled = false;
+				g.T("Timer_Pallina").Enabled = g.T("timerbarracom").Enabled = false;
 				Assert.True(g.F.y > 100);
 				Assert.True(g.F.ycom < 216);
 				Assert.Equal(new Point(16, g.F.ycom), g.L("La_Barra1").Location);
@@ -105,7 +105,7 @@ public class Pong_RevolutionTests
 				g.F.p_play = 9;
 				g.F.x = -30;
 				g.F.Flag = g.F.Flag2 = 0;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Contains("Complimenti Giocatore 1 ,hai vinto la Partita!", Ui.Testi[Ui.Testi.Count - 1]);
 				Assert.False(g.L("Pallina_Futuristica").Visible);
 				Assert.Equal(0, g.F.p_play);
@@ -113,10 +113,10 @@ public class Pong_RevolutionTests
 				Assert.False(g.T("Effetto_Grafico_2").Enabled);
 				Assert.True(g.C<GroupBox>("Seleziona_Numero_Giocatori").Visible);
 				Assert.True(g.C<Button>("CPU_vs_Player").Enabled);
-				Assert.Equal("0", g.L("label1").Text);
+				Assert.Equal("0", g.L("Punteggio_CPU").Text);
 				Assert.Equal("0", g.L("Punteggio_Utente").Text);
-				Assert.Equal(new Point(40, -30), g.L("label1").Location);
-				Assert.False(g.L("label7").Visible);
+				Assert.Equal(new Point(40, -30), g.L("Punteggio_CPU").Location);
+				Assert.False(g.L("Etichetta_Nome1").Visible);
 			}
 		});
 	}
@@ -140,8 +140,8 @@ public class Pong_RevolutionTests
 				g.C<Button>("btnOK").PerformClick();
 				Assert.Contains("barra di Elena (quella a Destra)", Ui.Testi[3]);
 				Assert.Contains("barra di Paolo (quella a Sinistra)", Ui.Testi[3]);
-				Assert.Equal("Elena", g.L("label7").Text);
-				Assert.Equal("Paolo", g.L("label6").Text);
+				Assert.Equal("Elena", g.L("Etichetta_Nome1").Text);
+				Assert.Equal("Paolo", g.L("Etichetta_Nome2").Text);
 				Assert.True(g.T("Effetto_Grafico").Enabled && g.T("Discesa_Pallina").Enabled);
 				g.Intro();
 
@@ -153,7 +153,7 @@ public class Pong_RevolutionTests
 				Assert.Equal(new Point(16, 216), g.L("La_Barra1").Location);
 				g.Tasto("w");
 				g.Chiama("Timer_Barra_Player_Tick");
-				Assert.Equal(new Point(679, 211), g.L("label2").Location);
+				Assert.Equal(new Point(679, 211), g.L("Barra_Player").Location);
 				g.Tasto("x");
 				Assert.Equal("", g.C<TextBox>("txtval").Text);
 
@@ -164,7 +164,7 @@ public class Pong_RevolutionTests
 				g.F.p_cpu = 9;
 				g.F.x = 750;
 				g.F.Flag = g.F.Flag2 = 0;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Contains("Ha vinto Paolo!", Ui.Testi[Ui.Testi.Count - 1]);
 				Assert.Equal(0, g.F.Flag_Giocatori2);
 				Assert.True(g.T("Effetto_Grafico_2").Enabled);
@@ -183,14 +183,14 @@ public class Pong_RevolutionTests
 			using (var g = Gioco.Partita(dueGiocatori))
 			{
 				bool fermi = false;
-				Ui.AllaFinestra = () => fermi = !g.T("Barra1").Enabled && !g.T("Timer_Barra_Player").Enabled && !g.T("timerbarracom").Enabled;
-				g.T("Barra1").Enabled = true;
+				Ui.AllaFinestra = () => fermi = !g.T("Timer_Pallina").Enabled && !g.T("Timer_Barra_Player").Enabled && !g.T("timerbarracom").Enabled;
+				g.T("Timer_Pallina").Enabled = true;
 				g.Tasto("?");
 				Assert.Contains("Codice Funzione Nascosto", Ui.Testi[Ui.Testi.Count - 1]);
 				Assert.True(fermi);
-				Assert.True(g.T("Barra1").Enabled);
+				Assert.True(g.T("Timer_Pallina").Enabled);
 				Assert.True(g.T("Timer_Barra_Player").Enabled);
-				g.T("Barra1").Enabled = g.T("Timer_Barra_Player").Enabled = g.T("timerbarracom").Enabled = false;
+				g.T("Timer_Pallina").Enabled = g.T("Timer_Barra_Player").Enabled = g.T("timerbarracom").Enabled = false;
 			}
 		});
 	}
@@ -207,14 +207,14 @@ public class Pong_RevolutionTests
 			{
 				g.Tasto("$");
 				Assert.Contains("Attivato", Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.Equal(100, g.T("Barra1").Interval);
+				Assert.Equal(100, g.T("Timer_Pallina").Interval);
 				Assert.Equal(100, g.T("Timer_Barra_Player").Interval);
-				Assert.True(g.T("Barra1").Enabled);
+				Assert.True(g.T("Timer_Pallina").Enabled);
 				g.Tasto("$");
 				Assert.Contains("Disattivato", Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.Equal(1, g.T("Barra1").Interval);
+				Assert.Equal(1, g.T("Timer_Pallina").Interval);
 				Assert.Equal(1, g.T("Timer_Barra_Player").Interval);
-				g.T("Barra1").Enabled = g.T("Timer_Barra_Player").Enabled = g.T("timerbarracom").Enabled = false;
+				g.T("Timer_Pallina").Enabled = g.T("Timer_Barra_Player").Enabled = g.T("timerbarracom").Enabled = false;
 			}
 		});
 	}
@@ -230,12 +230,12 @@ public class Pong_RevolutionTests
 				foreach (var caso in new[] { new[] { 202, 2 }, new[] { 256, 1 }, new[] { 296, 1 }, new[] { 334, 3 }, new[] { 340, 0 } })
 				{
 					g.F.x = 664; g.F.y = caso[0]; g.F.ymov = 216; g.F.Flag = 0; g.F.Flag2 = 1;
-					g.Chiama("Barra1_Tick");
+					g.Chiama("Timer_Pallina_Tick");
 					Assert.Equal(caso[1], g.F.Flag);
 					Assert.Equal(caso[1] == 0 ? 666 : 662, g.F.x);
 
 					g.F.x = 26; g.F.y = caso[0]; g.F.ycom = 216; g.F.Flag = 1; g.F.Flag2 = 0;
-					g.Chiama("Barra1_Tick");
+					g.Chiama("Timer_Pallina_Tick");
 					Assert.Equal(caso[1], g.F.Flag2);
 					Assert.Equal(caso[1] == 0 ? 24 : 26, g.F.x);
 				}
@@ -253,19 +253,19 @@ public class Pong_RevolutionTests
 			using (var g = Gioco.Partita(false))
 			{
 				g.F.x = 300; g.F.y = 0; g.F.Flag = 2; g.F.Flag2 = 0;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(3, g.F.Flag);
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(0, g.F.y);
 				g.F.y = 560;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(2, g.F.Flag);
 
 				g.F.x = 400; g.F.y = 0; g.F.Flag = 0; g.F.Flag2 = 2;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(3, g.F.Flag2);
 				g.F.y = 560;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(2, g.F.Flag2);
 				Assert.Equal(new Point(404, 562), g.L("Pallina_Futuristica").Location);
 				g.T("timerbarracom").Enabled = false;
@@ -323,9 +323,9 @@ public class Pong_RevolutionTests
 			using (var g = Gioco.Partita(false))
 			{
 				g.F.x = -28; g.F.y = 300; g.F.Flag = 1; g.F.Flag2 = 0; g.F.ycom = 100; g.F.ymov = 50;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal("1", g.L("Punteggio_Utente").Text);
-				Assert.Equal("0", g.L("label1").Text);
+				Assert.Equal("0", g.L("Punteggio_CPU").Text);
 				Assert.Equal(new Point(30, 280), g.L("Pallina_Futuristica").Location);
 				Assert.Equal(new Point(16, 216), g.L("La_Barra1").Location);
 				Assert.Equal(216, g.F.ymov);
@@ -333,8 +333,8 @@ public class Pong_RevolutionTests
 				Assert.Equal(0, g.F.Flag);
 
 				g.F.x = 748; g.F.Flag = 0; g.F.Flag2 = 1;
-				g.Chiama("Barra1_Tick");
-				Assert.Equal("1", g.L("label1").Text);
+				g.Chiama("Timer_Pallina_Tick");
+				Assert.Equal("1", g.L("Punteggio_CPU").Text);
 				Assert.Equal(new Point(670, 280), g.L("Pallina_Futuristica").Location);
 				Assert.Equal(1, g.F.Flag);
 				Assert.Equal(0, g.F.Flag2);
@@ -358,15 +358,15 @@ public class Pong_RevolutionTests
 				g.F.Flag = g.F.Flag2 = 0;
 				g.F.p_play = g.F.p_cpu = 8;
 				g.F.x = destra ? -30 : 750;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(4, Ui.Testi.Count);
 				g.F.Flag = g.F.Flag2 = 0;
 				g.F.x = destra ? -30 : 750;
-				g.Chiama("Barra1_Tick");
+				g.Chiama("Timer_Pallina_Tick");
 				Assert.EndsWith(messaggio, Ui.Testi[Ui.Testi.Count - 1]);
 				Assert.Equal(0, g.F.Flag_Giocatori2);
 				Assert.Equal(0, g.F.DiscesaOK);
-				Assert.False(g.T("Barra1").Enabled);
+				Assert.False(g.T("Timer_Pallina").Enabled);
 				Assert.True(g.T("Effetto_Grafico_2").Enabled);
 			}
 		});
