@@ -81,11 +81,11 @@ static class Ui
 class Gioco : IDisposable
 {
 	const BindingFlags Privati = BindingFlags.NonPublic | BindingFlags.Instance;
-	public readonly Pong_Revolution.Pong_Revolution F = new Pong_Revolution.Pong_Revolution();
+	public readonly Pong_Revolution.Pong_Revolution Finestra = new Pong_Revolution.Pong_Revolution();
 
 	public Gioco()
 	{
-		F.Show();
+		Finestra.Show();
 	}
 
 	// Una partita già iniziata: scelta la modalità, confermati i nomi, il countdown finito.
@@ -94,13 +94,13 @@ class Gioco : IDisposable
 		var g = new Gioco();
 		if (dueGiocatori)
 		{
-			g.C<Button>("Player1_vs_Player2").PerformClick();
-			g.C<Button>("btnOK").PerformClick();
+			g.Campo<Button>("Player1_vs_Player2").PerformClick();
+			g.Campo<Button>("btnOK").PerformClick();
 		}
 		else
 		{
-			g.C<Button>("CPU_vs_Player").PerformClick();
-			g.C<Button>("btnOKSingolo").PerformClick();
+			g.Campo<Button>("CPU_vs_Player").PerformClick();
+			g.Campo<Button>("btnOKSingolo").PerformClick();
 		}
 		g.Intro();
 		return g;
@@ -112,7 +112,7 @@ class Gioco : IDisposable
 		Finche("Effetto_Grafico", "Effetto_Grafico_Tick");
 		Finche("Discesa_Pallina", "Discesa_Pallina_Tick");
 		Finche("Start", "Start_Tick_1");
-		T("Timer_Pallina").Enabled = T("Timer_Barra_Player").Enabled = false;
+		Timer("Timer_Pallina").Enabled = Timer("Timer_Barra_Player").Enabled = false;
 	}
 
 	// Lascia girare i timer veri finché la condizione non vale (30 s al più).
@@ -129,27 +129,27 @@ class Gioco : IDisposable
 	// I tick di un timer, finché il gioco stesso non lo spegne.
 	public void Finche(string timer, string gestore)
 	{
-		for (int i = 0; i < 1000 && T(timer).Enabled; i++)
+		for (int i = 0; i < 1000 && Timer(timer).Enabled; i++)
 			Chiama(gestore);
 	}
 
-	public T C<T>(string nome) { return (T)typeof(Pong_Revolution.Pong_Revolution).GetField(nome, Privati).GetValue(F); }
-	public Label L(string nome) { return C<Label>(nome); }
-	public System.Windows.Forms.Timer T(string nome) { return C<System.Windows.Forms.Timer>(nome); }
+	public T Campo<T>(string nome) { return (T)typeof(Pong_Revolution.Pong_Revolution).GetField(nome, Privati).GetValue(Finestra); }
+	public Label Etichetta(string nome) { return Campo<Label>(nome); }
+	public System.Windows.Forms.Timer Timer(string nome) { return Campo<System.Windows.Forms.Timer>(nome); }
 
 	public void Chiama(string gestore)
 	{
-		typeof(Pong_Revolution.Pong_Revolution).GetMethod(gestore, Privati).Invoke(F, new object[] { null, EventArgs.Empty });
+		typeof(Pong_Revolution.Pong_Revolution).GetMethod(gestore, Privati).Invoke(Finestra, new object[] { null, EventArgs.Empty });
 	}
 
 	// Un tasto premuto: la textbox nascosta riceve il carattere.
 	public void Tasto(string tasto)
 	{
-		C<TextBox>("txtval").Text = tasto;
+		Campo<TextBox>("txtval").Text = tasto;
 	}
 
 	public void Dispose()
 	{
-		F.Dispose();
+		Finestra.Dispose();
 	}
 }

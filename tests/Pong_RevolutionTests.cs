@@ -16,8 +16,8 @@ public class Pong_RevolutionTests
 				Assert.Equal(3, Ui.Testi.Count);
 				Assert.Contains("Esposito Marco", Ui.Testi[0]);
 				Assert.Contains("Buon Divertimento!", Ui.Testi[2]);
-				Assert.True(g.F.Visible);
-				Assert.True(g.C<GroupBox>("Seleziona_Numero_Giocatori").Visible);
+				Assert.True(g.Finestra.Visible);
+				Assert.True(g.Campo<GroupBox>("Seleziona_Numero_Giocatori").Visible);
 			}
 			Ui.Testi.Clear();
 			Ui.SiNo = DialogResult.No;
@@ -34,32 +34,32 @@ public class Pong_RevolutionTests
 		{
 			using (var g = new Gioco())
 			{
-				g.C<Button>("CPU_vs_Player").PerformClick();
-				Assert.True(g.C<GroupBox>("Nome_Giocatore").Visible);
-				Assert.False(g.C<GroupBox>("Seleziona_Numero_Giocatori").Visible);
-				g.C<TextBox>("Singolo").Text = "";
-				Assert.Equal("Giocatore 1", g.C<TextBox>("Singolo").Text);
-				g.C<TextBox>("Singolo").Text = "Sara";
-				g.C<Button>("btnOKSingolo").PerformClick();
+				g.Campo<Button>("CPU_vs_Player").PerformClick();
+				Assert.True(g.Campo<GroupBox>("Nome_Giocatore").Visible);
+				Assert.False(g.Campo<GroupBox>("Seleziona_Numero_Giocatori").Visible);
+				g.Campo<TextBox>("Singolo").Text = "";
+				Assert.Equal("Giocatore 1", g.Campo<TextBox>("Singolo").Text);
+				g.Campo<TextBox>("Singolo").Text = "Sara";
+				g.Campo<Button>("btnOKSingolo").PerformClick();
 				Assert.Contains("Sara,per muovere la tua barra", Ui.Testi[3]);
-				Assert.Equal("Sara", g.L("Etichetta_Nome1").Text);
-				Assert.Equal("CPU", g.L("Etichetta_Nome2").Text);
-				Assert.False(g.C<GroupBox>("Nome_Giocatore").Visible);
-				Assert.True(g.C<TextBox>("txtval").Focused);
+				Assert.Equal("Sara", g.Etichetta("Etichetta_Nome1").Text);
+				Assert.Equal("CPU", g.Etichetta("Etichetta_Nome2").Text);
+				Assert.False(g.Campo<GroupBox>("Nome_Giocatore").Visible);
+				Assert.True(g.Campo<TextBox>("txtval").Focused);
 
-				Gioco.Attendi(() => g.F.DiscesaOK == 1);
-				g.T("Timer_Pallina").Enabled = false;
-				Assert.Equal(1, g.F.DiscesaOK);
-				Assert.False(g.T("Discesa_Pallina").Enabled);
-				Assert.False(g.T("Start").Enabled);
-				Assert.Equal(new Point(40, 0), g.L("Punteggio_CPU").Location);
-				Assert.Equal(new Point(624, 0), g.L("Punteggio_Utente").Location);
-				Assert.Equal(new Point(16, 216), g.L("La_Barra1").Location);
-				Assert.Equal(new Point(679, 216), g.L("Barra_Player").Location);
-				Assert.Equal(272, g.L("Pallina_Futuristica").Location.Y);
-				Assert.True(g.L("Pallina_Futuristica").Visible);
-				Assert.True(g.L("Titolo").Visible);
-				Assert.False(g.L("Go_Giallo").Visible || g.L("Go_Bianco").Visible);
+				Gioco.Attendi(() => g.Finestra.DiscesaOK == 1);
+				g.Timer("Timer_Pallina").Enabled = false;
+				Assert.Equal(1, g.Finestra.DiscesaOK);
+				Assert.False(g.Timer("Discesa_Pallina").Enabled);
+				Assert.False(g.Timer("Start").Enabled);
+				Assert.Equal(new Point(40, 0), g.Etichetta("Punteggio_CPU").Location);
+				Assert.Equal(new Point(624, 0), g.Etichetta("Punteggio_Utente").Location);
+				Assert.Equal(new Point(16, 216), g.Etichetta("La_Barra1").Location);
+				Assert.Equal(new Point(679, 216), g.Etichetta("Barra_Player").Location);
+				Assert.Equal(272, g.Etichetta("Pallina_Futuristica").Location.Y);
+				Assert.True(g.Etichetta("Pallina_Futuristica").Visible);
+				Assert.True(g.Etichetta("Titolo").Visible);
+				Assert.False(g.Etichetta("Go_Giallo").Visible || g.Etichetta("Go_Bianco").Visible);
 			}
 		});
 	}
@@ -72,51 +72,51 @@ public class Pong_RevolutionTests
 		{
 			using (var g = Gioco.Partita(false))
 			{
-				g.F.DiscesaOK = 0;
+				g.Finestra.DiscesaOK = 0;
 				g.Tasto("w");
-				Assert.Equal(216, g.F.ymov);
-				Assert.Equal("", g.C<TextBox>("txtval").Text);
-				g.F.DiscesaOK = 1;
+				Assert.Equal(216, g.Finestra.ymov);
+				Assert.Equal("", g.Campo<TextBox>("txtval").Text);
+				g.Finestra.DiscesaOK = 1;
 
 				g.Tasto("w");
-				Assert.Equal(211, g.F.ymov);
-				Gioco.Attendi(() => !g.T("Timer_Barra_Player").Enabled);
-				Assert.Equal(new Point(679, 211), g.L("Barra_Player").Location);
-				Assert.Equal("", g.C<TextBox>("txtval").Text);
+				Assert.Equal(211, g.Finestra.ymov);
+				Gioco.Attendi(() => !g.Timer("Timer_Barra_Player").Enabled);
+				Assert.Equal(new Point(679, 211), g.Etichetta("Barra_Player").Location);
+				Assert.Equal("", g.Campo<TextBox>("txtval").Text);
 				g.Tasto("s");
 				g.Chiama("Timer_Barra_Player_Tick");
-				Assert.Equal(new Point(679, 216), g.L("Barra_Player").Location);
+				Assert.Equal(new Point(679, 216), g.Etichetta("Barra_Player").Location);
 				g.Tasto("x");
-				Assert.Equal("", g.C<TextBox>("txtval").Text);
+				Assert.Equal("", g.Campo<TextBox>("txtval").Text);
 				g.Tasto("o");
-				Assert.Equal(216, g.F.ycom);
+				Assert.Equal(216, g.Finestra.ycom);
 
-				g.F.x = 300; g.F.y = 100; g.F.Flag = 3; g.F.Flag2 = 0;
-				g.T("Timer_Pallina").Enabled = true;
-				Gioco.Attendi(() => g.F.x <= 200);
-				g.T("Timer_Pallina").Enabled = g.T("timerbarracom").Enabled = false;
-				Assert.True(g.F.y > 100);
-				Assert.True(g.F.ycom < 216);
-				Assert.Equal(new Point(16, g.F.ycom), g.L("La_Barra1").Location);
-				g.F.y = 400; g.F.ycom = 216;
+				g.Finestra.x = 300; g.Finestra.y = 100; g.Finestra.Flag = 3; g.Finestra.Flag2 = 0;
+				g.Timer("Timer_Pallina").Enabled = true;
+				Gioco.Attendi(() => g.Finestra.x <= 200);
+				g.Timer("Timer_Pallina").Enabled = g.Timer("timerbarracom").Enabled = false;
+				Assert.True(g.Finestra.y > 100);
+				Assert.True(g.Finestra.ycom < 216);
+				Assert.Equal(new Point(16, g.Finestra.ycom), g.Etichetta("La_Barra1").Location);
+				g.Finestra.y = 400; g.Finestra.ycom = 216;
 				g.Chiama("timerbarracom_Tick");
-				Assert.Equal(new Point(16, 218), g.L("La_Barra1").Location);
+				Assert.Equal(new Point(16, 218), g.Etichetta("La_Barra1").Location);
 
-				g.F.p_play = 9;
-				g.F.x = -30;
-				g.F.Flag = g.F.Flag2 = 0;
+				g.Finestra.p_play = 9;
+				g.Finestra.x = -30;
+				g.Finestra.Flag = g.Finestra.Flag2 = 0;
 				g.Chiama("Timer_Pallina_Tick");
 				Assert.Contains("Complimenti Giocatore 1 ,hai vinto la Partita!", Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.False(g.L("Pallina_Futuristica").Visible);
-				Assert.Equal(0, g.F.p_play);
+				Assert.False(g.Etichetta("Pallina_Futuristica").Visible);
+				Assert.Equal(0, g.Finestra.p_play);
 				g.Finche("Effetto_Grafico_2", "Effetto_Grafico_2_Tick");
-				Assert.False(g.T("Effetto_Grafico_2").Enabled);
-				Assert.True(g.C<GroupBox>("Seleziona_Numero_Giocatori").Visible);
-				Assert.True(g.C<Button>("CPU_vs_Player").Enabled);
-				Assert.Equal("0", g.L("Punteggio_CPU").Text);
-				Assert.Equal("0", g.L("Punteggio_Utente").Text);
-				Assert.Equal(new Point(40, -30), g.L("Punteggio_CPU").Location);
-				Assert.False(g.L("Etichetta_Nome1").Visible);
+				Assert.False(g.Timer("Effetto_Grafico_2").Enabled);
+				Assert.True(g.Campo<GroupBox>("Seleziona_Numero_Giocatori").Visible);
+				Assert.True(g.Campo<Button>("CPU_vs_Player").Enabled);
+				Assert.Equal("0", g.Etichetta("Punteggio_CPU").Text);
+				Assert.Equal("0", g.Etichetta("Punteggio_Utente").Text);
+				Assert.Equal(new Point(40, -30), g.Etichetta("Punteggio_CPU").Location);
+				Assert.False(g.Etichetta("Etichetta_Nome1").Visible);
 			}
 		});
 	}
@@ -129,45 +129,45 @@ public class Pong_RevolutionTests
 		{
 			using (var g = new Gioco())
 			{
-				g.C<Button>("Player1_vs_Player2").PerformClick();
-				Assert.True(g.C<GroupBox>("Nomi_Giocatori").Visible);
-				g.C<TextBox>("Nome_1").Text = "";
-				g.C<TextBox>("Nome_2").Text = "";
-				Assert.Equal("Giocatore 1", g.C<TextBox>("Nome_1").Text);
-				Assert.Equal("Giocatore 2", g.C<TextBox>("Nome_2").Text);
-				g.C<TextBox>("Nome_1").Text = "Elena";
-				g.C<TextBox>("Nome_2").Text = "Paolo";
-				g.C<Button>("btnOK").PerformClick();
+				g.Campo<Button>("Player1_vs_Player2").PerformClick();
+				Assert.True(g.Campo<GroupBox>("Nomi_Giocatori").Visible);
+				g.Campo<TextBox>("Nome_1").Text = "";
+				g.Campo<TextBox>("Nome_2").Text = "";
+				Assert.Equal("Giocatore 1", g.Campo<TextBox>("Nome_1").Text);
+				Assert.Equal("Giocatore 2", g.Campo<TextBox>("Nome_2").Text);
+				g.Campo<TextBox>("Nome_1").Text = "Elena";
+				g.Campo<TextBox>("Nome_2").Text = "Paolo";
+				g.Campo<Button>("btnOK").PerformClick();
 				Assert.Contains("barra di Elena (quella a Destra)", Ui.Testi[3]);
 				Assert.Contains("barra di Paolo (quella a Sinistra)", Ui.Testi[3]);
-				Assert.Equal("Elena", g.L("Etichetta_Nome1").Text);
-				Assert.Equal("Paolo", g.L("Etichetta_Nome2").Text);
-				Assert.True(g.T("Effetto_Grafico").Enabled && g.T("Discesa_Pallina").Enabled);
+				Assert.Equal("Elena", g.Etichetta("Etichetta_Nome1").Text);
+				Assert.Equal("Paolo", g.Etichetta("Etichetta_Nome2").Text);
+				Assert.True(g.Timer("Effetto_Grafico").Enabled && g.Timer("Discesa_Pallina").Enabled);
 				g.Intro();
 
 				g.Tasto("o");
 				g.Chiama("Timer_Barra_Player_Tick");
-				Assert.Equal(new Point(16, 211), g.L("La_Barra1").Location);
+				Assert.Equal(new Point(16, 211), g.Etichetta("La_Barra1").Location);
 				g.Tasto("l");
 				g.Chiama("Timer_Barra_Player_Tick");
-				Assert.Equal(new Point(16, 216), g.L("La_Barra1").Location);
+				Assert.Equal(new Point(16, 216), g.Etichetta("La_Barra1").Location);
 				g.Tasto("w");
 				g.Chiama("Timer_Barra_Player_Tick");
-				Assert.Equal(new Point(679, 211), g.L("Barra_Player").Location);
+				Assert.Equal(new Point(679, 211), g.Etichetta("Barra_Player").Location);
 				g.Tasto("x");
-				Assert.Equal("", g.C<TextBox>("txtval").Text);
+				Assert.Equal("", g.Campo<TextBox>("txtval").Text);
 
-				g.F.y = 500;
+				g.Finestra.y = 500;
 				g.Chiama("timerbarracom_Tick");
-				Assert.Equal(216, g.F.ycom);
+				Assert.Equal(216, g.Finestra.ycom);
 
-				g.F.p_cpu = 9;
-				g.F.x = 750;
-				g.F.Flag = g.F.Flag2 = 0;
+				g.Finestra.p_cpu = 9;
+				g.Finestra.x = 750;
+				g.Finestra.Flag = g.Finestra.Flag2 = 0;
 				g.Chiama("Timer_Pallina_Tick");
 				Assert.Contains("Ha vinto Paolo!", Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.Equal(0, g.F.Flag_Giocatori2);
-				Assert.True(g.T("Effetto_Grafico_2").Enabled);
+				Assert.Equal(0, g.Finestra.Flag_Giocatori2);
+				Assert.True(g.Timer("Effetto_Grafico_2").Enabled);
 			}
 		});
 	}
@@ -183,14 +183,14 @@ public class Pong_RevolutionTests
 			using (var g = Gioco.Partita(dueGiocatori))
 			{
 				bool fermi = false;
-				Ui.AllaFinestra = () => fermi = !g.T("Timer_Pallina").Enabled && !g.T("Timer_Barra_Player").Enabled && !g.T("timerbarracom").Enabled;
-				g.T("Timer_Pallina").Enabled = true;
+				Ui.AllaFinestra = () => fermi = !g.Timer("Timer_Pallina").Enabled && !g.Timer("Timer_Barra_Player").Enabled && !g.Timer("timerbarracom").Enabled;
+				g.Timer("Timer_Pallina").Enabled = true;
 				g.Tasto("?");
 				Assert.Contains("Codice Funzione Nascosto", Ui.Testi[Ui.Testi.Count - 1]);
 				Assert.True(fermi);
-				Assert.True(g.T("Timer_Pallina").Enabled);
-				Assert.True(g.T("Timer_Barra_Player").Enabled);
-				g.T("Timer_Pallina").Enabled = g.T("Timer_Barra_Player").Enabled = g.T("timerbarracom").Enabled = false;
+				Assert.True(g.Timer("Timer_Pallina").Enabled);
+				Assert.True(g.Timer("Timer_Barra_Player").Enabled);
+				g.Timer("Timer_Pallina").Enabled = g.Timer("Timer_Barra_Player").Enabled = g.Timer("timerbarracom").Enabled = false;
 			}
 		});
 	}
@@ -207,14 +207,14 @@ public class Pong_RevolutionTests
 			{
 				g.Tasto("$");
 				Assert.Contains("Attivato", Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.Equal(100, g.T("Timer_Pallina").Interval);
-				Assert.Equal(100, g.T("Timer_Barra_Player").Interval);
-				Assert.True(g.T("Timer_Pallina").Enabled);
+				Assert.Equal(100, g.Timer("Timer_Pallina").Interval);
+				Assert.Equal(100, g.Timer("Timer_Barra_Player").Interval);
+				Assert.True(g.Timer("Timer_Pallina").Enabled);
 				g.Tasto("$");
 				Assert.Contains("Disattivato", Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.Equal(1, g.T("Timer_Pallina").Interval);
-				Assert.Equal(1, g.T("Timer_Barra_Player").Interval);
-				g.T("Timer_Pallina").Enabled = g.T("Timer_Barra_Player").Enabled = g.T("timerbarracom").Enabled = false;
+				Assert.Equal(1, g.Timer("Timer_Pallina").Interval);
+				Assert.Equal(1, g.Timer("Timer_Barra_Player").Interval);
+				g.Timer("Timer_Pallina").Enabled = g.Timer("Timer_Barra_Player").Enabled = g.Timer("timerbarracom").Enabled = false;
 			}
 		});
 	}
@@ -229,17 +229,17 @@ public class Pong_RevolutionTests
 			{
 				foreach (var caso in new[] { new[] { 202, 2 }, new[] { 256, 1 }, new[] { 296, 1 }, new[] { 334, 3 }, new[] { 340, 0 } })
 				{
-					g.F.x = 664; g.F.y = caso[0]; g.F.ymov = 216; g.F.Flag = 0; g.F.Flag2 = 1;
+					g.Finestra.x = 664; g.Finestra.y = caso[0]; g.Finestra.ymov = 216; g.Finestra.Flag = 0; g.Finestra.Flag2 = 1;
 					g.Chiama("Timer_Pallina_Tick");
-					Assert.Equal(caso[1], g.F.Flag);
-					Assert.Equal(caso[1] == 0 ? 666 : 662, g.F.x);
+					Assert.Equal(caso[1], g.Finestra.Flag);
+					Assert.Equal(caso[1] == 0 ? 666 : 662, g.Finestra.x);
 
-					g.F.x = 26; g.F.y = caso[0]; g.F.ycom = 216; g.F.Flag = 1; g.F.Flag2 = 0;
+					g.Finestra.x = 26; g.Finestra.y = caso[0]; g.Finestra.ycom = 216; g.Finestra.Flag = 1; g.Finestra.Flag2 = 0;
 					g.Chiama("Timer_Pallina_Tick");
-					Assert.Equal(caso[1], g.F.Flag2);
-					Assert.Equal(caso[1] == 0 ? 24 : 26, g.F.x);
+					Assert.Equal(caso[1], g.Finestra.Flag2);
+					Assert.Equal(caso[1] == 0 ? 24 : 26, g.Finestra.x);
 				}
-				g.T("timerbarracom").Enabled = false;
+				g.Timer("timerbarracom").Enabled = false;
 			}
 		});
 	}
@@ -252,23 +252,23 @@ public class Pong_RevolutionTests
 		{
 			using (var g = Gioco.Partita(false))
 			{
-				g.F.x = 300; g.F.y = 0; g.F.Flag = 2; g.F.Flag2 = 0;
+				g.Finestra.x = 300; g.Finestra.y = 0; g.Finestra.Flag = 2; g.Finestra.Flag2 = 0;
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal(3, g.F.Flag);
+				Assert.Equal(3, g.Finestra.Flag);
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal(0, g.F.y);
-				g.F.y = 560;
+				Assert.Equal(0, g.Finestra.y);
+				g.Finestra.y = 560;
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal(2, g.F.Flag);
+				Assert.Equal(2, g.Finestra.Flag);
 
-				g.F.x = 400; g.F.y = 0; g.F.Flag = 0; g.F.Flag2 = 2;
+				g.Finestra.x = 400; g.Finestra.y = 0; g.Finestra.Flag = 0; g.Finestra.Flag2 = 2;
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal(3, g.F.Flag2);
-				g.F.y = 560;
+				Assert.Equal(3, g.Finestra.Flag2);
+				g.Finestra.y = 560;
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal(2, g.F.Flag2);
-				Assert.Equal(new Point(404, 562), g.L("Pallina_Futuristica").Location);
-				g.T("timerbarracom").Enabled = false;
+				Assert.Equal(2, g.Finestra.Flag2);
+				Assert.Equal(new Point(404, 562), g.Etichetta("Pallina_Futuristica").Location);
+				g.Timer("timerbarracom").Enabled = false;
 			}
 		});
 	}
@@ -283,32 +283,32 @@ public class Pong_RevolutionTests
 		{
 			using (var g = Gioco.Partita(dueGiocatori))
 			{
-				g.F.ymov = 1;
+				g.Finestra.ymov = 1;
 				g.Tasto("w");
-				Assert.Equal(1, g.F.ymov);
+				Assert.Equal(1, g.Finestra.ymov);
 				g.Chiama("Timer_Barra_Player_Tick");
-				g.F.ymov = 456;
+				g.Finestra.ymov = 456;
 				g.Tasto("s");
-				Assert.Equal(456, g.F.ymov);
+				Assert.Equal(456, g.Finestra.ymov);
 				g.Chiama("Timer_Barra_Player_Tick");
 				if (dueGiocatori)
 				{
-					g.F.ycom = 1;
+					g.Finestra.ycom = 1;
 					g.Tasto("o");
-					Assert.Equal(1, g.F.ycom);
+					Assert.Equal(1, g.Finestra.ycom);
 					g.Chiama("Timer_Barra_Player_Tick");
-					g.F.ycom = 456;
+					g.Finestra.ycom = 456;
 					g.Tasto("l");
-					Assert.Equal(456, g.F.ycom);
+					Assert.Equal(456, g.Finestra.ycom);
 				}
 				else
 				{
-					g.F.ycom = 455; g.F.y = 600;
+					g.Finestra.ycom = 455; g.Finestra.y = 600;
 					g.Chiama("timerbarracom_Tick");
-					Assert.Equal(455, g.F.ycom);
-					g.F.ycom = 1; g.F.y = 0;
+					Assert.Equal(455, g.Finestra.ycom);
+					g.Finestra.ycom = 1; g.Finestra.y = 0;
 					g.Chiama("timerbarracom_Tick");
-					Assert.Equal(1, g.F.ycom);
+					Assert.Equal(1, g.Finestra.ycom);
 				}
 			}
 		});
@@ -322,23 +322,23 @@ public class Pong_RevolutionTests
 		{
 			using (var g = Gioco.Partita(false))
 			{
-				g.F.x = -28; g.F.y = 300; g.F.Flag = 1; g.F.Flag2 = 0; g.F.ycom = 100; g.F.ymov = 50;
+				g.Finestra.x = -28; g.Finestra.y = 300; g.Finestra.Flag = 1; g.Finestra.Flag2 = 0; g.Finestra.ycom = 100; g.Finestra.ymov = 50;
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal("1", g.L("Punteggio_Utente").Text);
-				Assert.Equal("0", g.L("Punteggio_CPU").Text);
-				Assert.Equal(new Point(30, 280), g.L("Pallina_Futuristica").Location);
-				Assert.Equal(new Point(16, 216), g.L("La_Barra1").Location);
-				Assert.Equal(216, g.F.ymov);
-				Assert.Equal(1, g.F.Flag2);
-				Assert.Equal(0, g.F.Flag);
+				Assert.Equal("1", g.Etichetta("Punteggio_Utente").Text);
+				Assert.Equal("0", g.Etichetta("Punteggio_CPU").Text);
+				Assert.Equal(new Point(30, 280), g.Etichetta("Pallina_Futuristica").Location);
+				Assert.Equal(new Point(16, 216), g.Etichetta("La_Barra1").Location);
+				Assert.Equal(216, g.Finestra.ymov);
+				Assert.Equal(1, g.Finestra.Flag2);
+				Assert.Equal(0, g.Finestra.Flag);
 
-				g.F.x = 748; g.F.Flag = 0; g.F.Flag2 = 1;
+				g.Finestra.x = 748; g.Finestra.Flag = 0; g.Finestra.Flag2 = 1;
 				g.Chiama("Timer_Pallina_Tick");
-				Assert.Equal("1", g.L("Punteggio_CPU").Text);
-				Assert.Equal(new Point(670, 280), g.L("Pallina_Futuristica").Location);
-				Assert.Equal(1, g.F.Flag);
-				Assert.Equal(0, g.F.Flag2);
-				Assert.False(g.T("timerbarracom").Enabled);
+				Assert.Equal("1", g.Etichetta("Punteggio_CPU").Text);
+				Assert.Equal(new Point(670, 280), g.Etichetta("Pallina_Futuristica").Location);
+				Assert.Equal(1, g.Finestra.Flag);
+				Assert.Equal(0, g.Finestra.Flag2);
+				Assert.False(g.Timer("timerbarracom").Enabled);
 			}
 		});
 	}
@@ -355,19 +355,19 @@ public class Pong_RevolutionTests
 		{
 			using (var g = Gioco.Partita(dueGiocatori))
 			{
-				g.F.Flag = g.F.Flag2 = 0;
-				g.F.p_play = g.F.p_cpu = 8;
-				g.F.x = destra ? -30 : 750;
+				g.Finestra.Flag = g.Finestra.Flag2 = 0;
+				g.Finestra.p_play = g.Finestra.p_cpu = 8;
+				g.Finestra.x = destra ? -30 : 750;
 				g.Chiama("Timer_Pallina_Tick");
 				Assert.Equal(4, Ui.Testi.Count);
-				g.F.Flag = g.F.Flag2 = 0;
-				g.F.x = destra ? -30 : 750;
+				g.Finestra.Flag = g.Finestra.Flag2 = 0;
+				g.Finestra.x = destra ? -30 : 750;
 				g.Chiama("Timer_Pallina_Tick");
 				Assert.EndsWith(messaggio, Ui.Testi[Ui.Testi.Count - 1]);
-				Assert.Equal(0, g.F.Flag_Giocatori2);
-				Assert.Equal(0, g.F.DiscesaOK);
-				Assert.False(g.T("Timer_Pallina").Enabled);
-				Assert.True(g.T("Effetto_Grafico_2").Enabled);
+				Assert.Equal(0, g.Finestra.Flag_Giocatori2);
+				Assert.Equal(0, g.Finestra.DiscesaOK);
+				Assert.False(g.Timer("Timer_Pallina").Enabled);
+				Assert.True(g.Timer("Effetto_Grafico_2").Enabled);
 			}
 		});
 	}
